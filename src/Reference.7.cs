@@ -240,7 +240,7 @@ namespace UccWrapper.UccServiceReference {
         UccOfficeCalendarStateOutOfOffice = 2,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        UccOfficeCalendarStateUnknown = 0,
+        UccOfficeCalendarStateUnknown = 3,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -1,0 +1,8 @@
+namespace UccWrapper.UccServiceReference {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UccCallReason", Namespace="http://schemas.datacontract.org/2004/07/UccAPI")]
+    public enum UccCallReason : int {
+    }
+}

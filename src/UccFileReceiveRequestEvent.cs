@@ -1,0 +1,10 @@
+namespace UccWrapper.UccServiceReference {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UccFileReceiveRequestEvent", Namespace="http://schemas.datacontract.org/2004/07/UccAPI")]
+    [System.SerializableAttribute()]
+    public partial class UccFileReceiveRequestEvent : UccWrapper.UccServiceReference.UccEventBase {
+    }
+}

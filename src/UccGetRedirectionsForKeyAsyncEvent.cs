@@ -1,0 +1,42 @@
+namespace UccWrapper.UccServiceReference {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UccGetRedirectionsForKeyAsyncEvent", Namespace="http://schemas.datacontract.org/2004/07/UccAPI")]
+    [System.SerializableAttribute()]
+    public partial class UccGetRedirectionsForKeyAsyncEvent : UccWrapper.UccServiceReference.UccEventBase {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FunctionKeyIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private UccWrapper.UccServiceReference.UccRedirectSetting[] RedirectSettingsField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FunctionKeyId {
+            get {
+                return this.FunctionKeyIdField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FunctionKeyIdField, value) != true)) {
+                    this.FunctionKeyIdField = value;
+                    this.RaisePropertyChanged("FunctionKeyId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public UccWrapper.UccServiceReference.UccRedirectSetting[] RedirectSettings {
+            get {
+                return this.RedirectSettingsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RedirectSettingsField, value) != true)) {
+                    this.RedirectSettingsField = value;
+                    this.RaisePropertyChanged("RedirectSettings");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace UccWrapper.UccServiceReference {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UccRedirectSettingDestinationType", Namespace="http://schemas.datacontract.org/2004/07/UccAPI")]
+    public enum UccRedirectSettingDestinationType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DestinationNumber = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DestinationMailbox = 1,
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using UccHost;
+using UccWrapper.UccServiceReference;
+using Xunit;
+
+namespace UccWrapper.Tests {
+    // Opens the stand-in host in-process on a free port, with a data file that the fixture writes.
+    public class HostFixture : IDisposable {
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "ucchost-" + Guid.NewGuid().ToString("N"));
+        public readonly string BaseAddress;
+        readonly ServiceHost host;
+
+        public HostFixture() {
+            Directory.CreateDirectory(Folder);
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            BaseAddress = "net.tcp://localhost:" + port + "/Ucc/";
+            string dataFile = Path.Combine(Folder, "data.xml");
+            using (var stream = File.Create(dataFile)) {
+                new DataContractSerializer(typeof(UccHostData)).WriteObject(stream, Data());
+            }
+            host = UccHostService.Open(BaseAddress, dataFile);
+        }
+
+        UccHostData Data() {
+            return new UccHostData {
+                OwnNumber = "200",
+                VoicemailNumber = "299",
+                DataFolder = ".",
+                PhoneIds = new[] { "desk" },
+                Voicemails = new[] {
+                    new UccVoicemailListEntry { VoicemailId = "vm1", MailboxId = "mb1", VoicemailFolder = UccVoicemailFolder.VoicemailInbox, StartTime = new DateTime(2026, 1, 2) },
+                },
+            };
+        }
+
+        public T Client<T>(Func<NetTcpBinding, EndpointAddress, T> create, string contract) {
+            return create(new NetTcpBinding(SecurityMode.None), new EndpointAddress(BaseAddress + contract));
+        }
+
+        public void Dispose() {
+            host.Abort();
+            Directory.Delete(Folder, true);
+        }
+    }
+
+    [CollectionDefinition("host")]
+    public class HostCollection : ICollectionFixture<HostFixture> {
+    }
+
+    // Receives the host's events through UccServerConnection.
+    [CallbackBehavior(ConcurrencyMode = ConcurrencyMode.Multiple, UseSynchronizationContext = false)]
+    public class EventSink : UccServerConnectionCallback, IDisposable {
+        readonly BlockingCollection<UccEventBase> events = new BlockingCollection<UccEventBase>();
+        readonly DuplexChannelFactory<UccServerConnection> factory;
+
+        public EventSink(HostFixture host, UccEventTypeFilter filter) {
+            factory = new DuplexChannelFactory<UccServerConnection>(new InstanceContext(this), new NetTcpBinding(SecurityMode.None), new EndpointAddress(host.BaseAddress + "UccServerConnection"));
+            var connection = factory.CreateChannel();
+            connection.RegisterCallback((int)filter);
+            // RegisterCallback is one-way: it may be served after the next call.
+            for (int i = 0; !connection.IsCallbackRegistered(); i++) {
+                Assert.True(i < 100, "not registered");
+                System.Threading.Thread.Sleep(100);
+            }
+        }
+
+        public void OnUccEvent(UccEventBase uccEvent) {
+            events.Add(uccEvent);
+        }
+
+        public T Next<T>() where T : UccEventBase {
+            UccEventBase uccEvent;
+            Assert.True(events.TryTake(out uccEvent, TimeSpan.FromSeconds(10)), "no event");
+            return Assert.IsType<T>(uccEvent);
+        }
+
+        public bool None() {
+            UccEventBase uccEvent;
+            return !events.TryTake(out uccEvent, TimeSpan.FromSeconds(1));
+        }
+
+        public void Dispose() {
+            factory.Abort();
+        }
+    }
+}
