@@ -27,6 +27,7 @@ namespace UccWrapper.Tests {
             using (var stream = File.Create(dataFile)) {
                 new DataContractSerializer(typeof(UccHostData)).WriteObject(stream, Data());
             }
+            File.WriteAllBytes(Path.Combine(Folder, "vm1.wav"), new byte[] { 1, 2, 3 });
             host = UccHostService.Open(BaseAddress, dataFile);
         }
 
