@@ -63,11 +63,21 @@ namespace UccHost {
             throw new FaultException("Unknown " + what + ": " + id);
         }
 
+        static void RemoveAll<T>(List<T> items, string[] ids, Func<T, string> idOf, string what) {
+            foreach (var item in ids.Select(id => Find(items, i => idOf(i) == id, what, id)).ToArray()) {
+                items.Remove(item);
+            }
+        }
+
         // Sorts by the named property, ascending or not, and answers one page of it.
         static T[] Page<T>(IEnumerable<T> items, string property, bool ascending, int offset, int count) {
             var info = typeof(T).GetProperty(property);
             var sorted = ascending ? items.OrderBy(i => info.GetValue(i)) : items.OrderByDescending(i => info.GetValue(i));
             return sorted.Skip(offset).Take(count).ToArray();
+        }
+
+        string DataFileUrl(string name) {
+            return new Uri(Path.Combine(dataFolder, name)).AbsoluteUri;
         }
 
         FileStream OpenDataFile(string name) {

@@ -3,16 +3,12 @@ using UccWrapper.UccServiceReference;
 using Xunit;
 
 namespace UccWrapper.Tests {
-    [Collection("host")]
-    public class CallTests {
-        readonly HostFixture host;
-
-        public CallTests(HostFixture host) {
-            this.host = host;
+    public class CallTests : HostTest {
+        public CallTests(HostFixture host) : base(host) {
         }
 
         UccCallRequestsClient Calls() {
-            return host.Client((b, a) => new UccCallRequestsClient(b, a), "UccCallRequests");
+            return Client((b, a) => new UccCallRequestsClient(b, a));
         }
 
         [Fact]

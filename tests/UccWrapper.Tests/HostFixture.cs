@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -37,19 +38,42 @@ namespace UccWrapper.Tests {
                 VoicemailNumber = "299",
                 DataFolder = ".",
                 PhoneIds = new[] { "desk" },
+                Mailboxes = new[] { new UccMailbox { MailboxId = "mb1" }, new UccMailbox { MailboxId = "mb2" } },
                 Voicemails = new[] {
-                    new UccVoicemailListEntry { VoicemailId = "vm1", MailboxId = "mb1", VoicemailFolder = UccVoicemailFolder.VoicemailInbox, StartTime = new DateTime(2026, 1, 2) },
+                    new UccVoicemailListEntry { VoicemailId = "vm1", MailboxId = "mb1", VoicemailFolder = UccVoicemailFolder.VoicemailInbox, StartTime = new DateTime(2026, 1, 2), Duration = 5 },
+                    new UccVoicemailListEntry { VoicemailId = "vm2", MailboxId = "mb1", VoicemailFolder = UccVoicemailFolder.VoicemailInbox, StartTime = new DateTime(2026, 1, 3), Duration = 9 },
+                    new UccVoicemailListEntry { VoicemailId = "vm3", MailboxId = "mb2", VoicemailFolder = UccVoicemailFolder.VoicemailInbox, StartTime = new DateTime(2026, 1, 4) },
+                },
+                CallList = new[] {
+                    new UccCallListEntry { Id = "old", Number = "900", Direction = UccCdrCallDirection.CdrInbound, Result = UccCdrCallResult.CdrMissed, StartTime = new DateTime(2026, 1, 1), GroupId = "sales" },
                 },
             };
-        }
-
-        public T Client<T>(Func<NetTcpBinding, EndpointAddress, T> create, string contract) {
-            return create(new NetTcpBinding(SecurityMode.None), new EndpointAddress(BaseAddress + contract));
         }
 
         public void Dispose() {
             host.Abort();
             Directory.Delete(Folder, true);
+        }
+    }
+
+    // A test's clients are closed after it: the host serves a bounded number of sessions at once.
+    [Collection("host")]
+    public abstract class HostTest : IDisposable {
+        protected readonly HostFixture host;
+        readonly List<ICommunicationObject> clients = new List<ICommunicationObject>();
+
+        protected HostTest(HostFixture host) {
+            this.host = host;
+        }
+
+        protected T Client<T>(Func<NetTcpBinding, EndpointAddress, T> create) where T : ICommunicationObject {
+            var client = create(new NetTcpBinding(SecurityMode.None), new EndpointAddress(host.BaseAddress + typeof(T).Name.Substring(0, typeof(T).Name.Length - "Client".Length)));
+            clients.Add(client);
+            return client;
+        }
+
+        public void Dispose() {
+            clients.ForEach(c => c.Abort());
         }
     }
 

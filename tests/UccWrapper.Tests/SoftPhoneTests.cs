@@ -5,17 +5,13 @@ using UccWrapper.UccServiceReference;
 using Xunit;
 
 namespace UccWrapper.Tests {
-    [Collection("host")]
-    public class SoftPhoneTests {
-        readonly HostFixture host;
-
-        public SoftPhoneTests(HostFixture host) {
-            this.host = host;
+    public class SoftPhoneTests : HostTest {
+        public SoftPhoneTests(HostFixture host) : base(host) {
         }
 
         [Fact]
         public void SoftPhonePlacesMutesAndHangsUpThePrimaryCall() {
-            var phone = host.Client((b, a) => new UccSoftPhoneClient(b, a), "UccSoftPhone");
+            var phone = Client((b, a) => new UccSoftPhoneClient(b, a));
             string id = phone.PlaceCallEx("601", UccPhoneNumberSource.IsUserInput, false);
             Assert.Equal("601", phone.GetActiveCalls().Single(c => c.UciCallId == id).PeerNumber);
             Assert.Equal("601", phone.GetRedialList()[0].Number);
@@ -29,20 +25,20 @@ namespace UccWrapper.Tests {
 
         [Fact]
         public void ACallToTheOwnNumberRingsUntilAccepted() {
-            var phone = host.Client((b, a) => new UccSoftPhoneClient(b, a), "UccSoftPhone");
+            var phone = Client((b, a) => new UccSoftPhoneClient(b, a));
             string id = phone.PlaceCallEx("200", UccPhoneNumberSource.IsUserInput, false);
             var ringing = phone.GetActiveCalls().Single(c => c.CallState == UccCallState.CallStateRinging);
             Assert.Throws<FaultException>(() => phone.AcceptCall(id));
             phone.AcceptLongestRingingSipCall();
             Assert.Equal(UccCallState.CallStateConnected, phone.GetActiveCalls().Single(c => c.UciCallId == ringing.UciCallId).CallState);
-            var calls = host.Client((b, a) => new UccCallRequestsClient(b, a), "UccCallRequests");
+            var calls = Client((b, a) => new UccCallRequestsClient(b, a));
             calls.HangupCall(id);
             calls.HangupCall(ringing.UciCallId);
         }
 
         [Fact]
         public void FaxesAreSentOnlyWithTheirPdf() {
-            var fax = host.Client((b, a) => new UccFaxRequestsClient(b, a), "UccFaxRequests");
+            var fax = Client((b, a) => new UccFaxRequestsClient(b, a));
             string pdf = Path.Combine(host.Folder, "letter.pdf");
             File.WriteAllText(pdf, "%PDF-1.4");
             string sent = fax.SendFax("700", null, null, pdf);
@@ -61,7 +57,7 @@ namespace UccWrapper.Tests {
 
         [Fact]
         public void SerialFaxesWriteOneStateALine() {
-            var phone = host.Client((b, a) => new UccSoftPhoneClient(b, a), "UccSoftPhone");
+            var phone = Client((b, a) => new UccSoftPhoneClient(b, a));
             string pdf = Path.Combine(host.Folder, "serial.pdf");
             File.WriteAllText(pdf, "%PDF-1.4");
             string input = Path.Combine(host.Folder, "serial.txt"), output = Path.Combine(host.Folder, "serial.out");
@@ -75,8 +71,8 @@ namespace UccWrapper.Tests {
 
         [Fact]
         public void OnlyABusyCallAllowsCcbs() {
-            var calls = host.Client((b, a) => new UccCallRequestsClient(b, a), "UccCallRequests");
-            var ccbs = host.Client((b, a) => new UccCcbsCallRequestsClient(b, a), "UccCcbsCallRequests");
+            var calls = Client((b, a) => new UccCallRequestsClient(b, a));
+            var ccbs = Client((b, a) => new UccCcbsCallRequestsClient(b, a));
             string free = calls.PlaceCallWithNumber("801", null, null);
             string busy = calls.PlaceCallWithNumber("801", null, null);
             Assert.True(calls.GetCallState(busy).IsBusyAndCcbsPossible);
@@ -91,7 +87,7 @@ namespace UccWrapper.Tests {
 
         [Fact]
         public void TestSoundPlaysAndStops() {
-            var sound = host.Client((b, a) => new UccTestRequestsClient(b, a), "UccTestRequests");
+            var sound = Client((b, a) => new UccTestRequestsClient(b, a));
             string wav = Path.Combine(host.Folder, "vm1.wav");
             using (var events = new EventSink(host, UccEventTypeFilter.UccWavePlayerEvents)) {
                 sound.PlayTestSound(wav, 0, false);
