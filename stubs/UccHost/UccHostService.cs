@@ -20,6 +20,7 @@ namespace UccHost {
         readonly List<UccRedialInfo> redialList = new List<UccRedialInfo>();
         readonly List<UccVoicemailListEntry> voicemails;
         readonly List<UccMonitorListEntry> recordings;
+        readonly List<UccRedirectSetting> redirectSettings;
         int nextId;
 
         public UccHostService(UccHostData data, string dataFolder) {
@@ -28,6 +29,7 @@ namespace UccHost {
             callList = ListOf(data.CallList);
             voicemails = ListOf(data.Voicemails);
             recordings = ListOf(data.Recordings);
+            redirectSettings = ListOf(data.RedirectSettings);
         }
 
         public static ServiceHost Open(string baseAddress, string dataFile) {

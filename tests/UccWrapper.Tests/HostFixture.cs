@@ -44,6 +44,14 @@ namespace UccWrapper.Tests {
                     new UccVoicemailListEntry { VoicemailId = "vm2", MailboxId = "mb1", VoicemailFolder = UccVoicemailFolder.VoicemailInbox, StartTime = new DateTime(2026, 1, 3), Duration = 9 },
                     new UccVoicemailListEntry { VoicemailId = "vm3", MailboxId = "mb2", VoicemailFolder = UccVoicemailFolder.VoicemailInbox, StartTime = new DateTime(2026, 1, 4) },
                 },
+                FunctionKeys = new[] {
+                    new UccFunctionKey { Id = "fk1", Name = "Alice Meyer", State = UccFunctionKeyState.FunctionKeyStateInactive, JabberId = "alice@example.org", AvatarHash = "vm1.wav",
+                        PhoneNumbers = new[] { new UccPhoneNumber { Number = "201" } } },
+                    new UccFunctionKey { Id = "fk2", Name = "Bob Stone", JabberId = "bob@example.org", PhoneNumbers = new[] { new UccPhoneNumber { Number = "202" } } },
+                },
+                RedirectSettings = new[] {
+                    new UccRedirectSetting { Type = UccRedirectSettingType.RedirectBusy, CalledNumber = "201", GroupId = "", Destination = "mb1", Timeout = 20 },
+                },
                 CallList = new[] {
                     new UccCallListEntry { Id = "old", Number = "900", Direction = UccCdrCallDirection.CdrInbound, Result = UccCdrCallResult.CdrMissed, StartTime = new DateTime(2026, 1, 1), GroupId = "sales" },
                 },
