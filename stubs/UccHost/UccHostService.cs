@@ -21,6 +21,7 @@ namespace UccHost {
         readonly List<UccVoicemailListEntry> voicemails;
         readonly List<UccMonitorListEntry> recordings;
         readonly List<UccRedirectSetting> redirectSettings;
+        readonly List<UccChatRoomInfo> chatRooms;
         int nextId;
 
         public UccHostService(UccHostData data, string dataFolder) {
@@ -30,6 +31,7 @@ namespace UccHost {
             voicemails = ListOf(data.Voicemails);
             recordings = ListOf(data.Recordings);
             redirectSettings = ListOf(data.RedirectSettings);
+            chatRooms = ListOf(data.ChatRooms);
         }
 
         public static ServiceHost Open(string baseAddress, string dataFile) {
