@@ -22,6 +22,7 @@ namespace UccHost {
         readonly List<UccMonitorListEntry> recordings;
         readonly List<UccRedirectSetting> redirectSettings;
         readonly List<UccChatRoomInfo> chatRooms;
+        readonly List<UccAddressbookEntry> contacts;
         int nextId;
 
         public UccHostService(UccHostData data, string dataFolder) {
@@ -32,6 +33,7 @@ namespace UccHost {
             recordings = ListOf(data.Recordings);
             redirectSettings = ListOf(data.RedirectSettings);
             chatRooms = ListOf(data.ChatRooms);
+            contacts = ListOf(data.Contacts);
         }
 
         public static ServiceHost Open(string baseAddress, string dataFile) {

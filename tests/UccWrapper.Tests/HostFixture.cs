@@ -58,6 +58,10 @@ namespace UccWrapper.Tests {
             };
         }
 
+        public UccHostService Service {
+            get { return (UccHostService)host.SingletonInstance; }
+        }
+
         public void Dispose() {
             host.Abort();
             Directory.Delete(Folder, true);
