@@ -57,6 +57,10 @@ namespace UccWrapper.Tests {
             voicemail.MoveVoicemailListEntry("vm1", UccVoicemailFolder.VoicemailOld);
             Assert.DoesNotContain(voicemail.GetVoicemailList(Till, From, "mb1", UccVoicemailFolder.VoicemailInbox, UccVoicemailListEntryProperties.StartTime, UccOrderDirection.Ascending, 0, 10), v => v.VoicemailId == "vm1");
             Assert.Equal("vm1", voicemail.GetVoicemailList(Till, From, "", UccVoicemailFolder.VoicemailOld, UccVoicemailListEntryProperties.StartTime, UccOrderDirection.Ascending, 0, 10).Single().VoicemailId);
+            using (var events = new EventSink(host, UccEventTypeFilter.UccListEvents)) {
+                Client((b, a) => new UccCallRequestsClient(b, a)).GetCurrentMessageWaitingState();
+                Assert.Equal(2, events.Next<UccMessageWaitingIndicationInfoEvent>().NewMessages);
+            }
             Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(new Uri(voicemail.GetVoicemailFileUrl("vm1")).LocalPath));
             Assert.Throws<FaultException>(() => voicemail.GetVoicemailFile("nope"));
             Assert.Throws<FaultException>(() => voicemail.MoveVoicemailListEntries(new[] { "vm2", "nope" }, UccVoicemailFolder.VoicemailOld));
