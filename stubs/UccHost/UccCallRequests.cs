@@ -74,7 +74,7 @@ namespace UccHost {
         void End(string uciCallId) {
             lock (sync) {
                 var call = GetCall(uciCallId);
-                calls.Remove(call);
+                calls.RemoveAll(c => c.UciCallId == uciCallId);
                 callList.Add(new UccCallListEntry {
                     Id = NewId("cdr"),
                     Number = call.PeerNumber,
@@ -98,7 +98,7 @@ namespace UccHost {
         }
 
         public string PlaceCallWithPhone(string calledAddress, string phoneId, string callId) {
-            Find(data.PhoneIds ?? new string[0], p => p == phoneId, "phone", phoneId);
+            Find(GetPhoneIds(), p => p == phoneId, "phone", phoneId);
             return Place(calledAddress, null, callId, UccCallState.CallStateConnected, null);
         }
 
@@ -175,7 +175,7 @@ namespace UccHost {
         }
 
         public void TransferToVoicemailBox(string uciCallId, string mailboxId) {
-            Find(data.Mailboxes ?? new UccMailbox[0], m => m.MailboxId == mailboxId, "mailbox", mailboxId);
+            GetMailbox(mailboxId);
             SetState(uciCallId, UccCallState.CallStateVoicemailLinked);
         }
 
