@@ -58,6 +58,12 @@ namespace UccWrapper.Tests {
             };
         }
 
+        // Mono's net.tcp listener can lose a connection that comes in while it closes other sessions:
+        // the host is given time to close the sessions of aborted clients before the next one connects.
+        public static void LetSessionsClose() {
+            System.Threading.Thread.Sleep(200);
+        }
+
         public UccHostService Service {
             get { return (UccHostService)host.SingletonInstance; }
         }
@@ -86,6 +92,7 @@ namespace UccWrapper.Tests {
 
         public void Dispose() {
             clients.ForEach(c => c.Abort());
+            HostFixture.LetSessionsClose();
         }
     }
 
@@ -127,6 +134,7 @@ namespace UccWrapper.Tests {
 
         public void Dispose() {
             factory.Abort();
+            HostFixture.LetSessionsClose();
         }
     }
 }
