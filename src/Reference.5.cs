@@ -748,7 +748,7 @@ namespace UccWrapper.UccServiceReference {
             return base.Channel.GetVoicemailFileUrl(entryId);
         }
 
-        public System.IO.FileStream GetVoicemailFile(string voicemailId) {
+        public System.IO.Stream GetVoicemailFile(string voicemailId) {
             return base.Channel.GetVoicemailFile(voicemailId);
         }
 
@@ -811,7 +811,7 @@ namespace UccWrapper.UccServiceReference {
             return base.Channel.GetMonitorFileUrl(entryId);
         }
 
-        public System.IO.FileStream GetMonitorFile(string voicemailId) {
+        public System.IO.Stream GetMonitorFile(string voicemailId) {
             return base.Channel.GetMonitorFile(voicemailId);
         }
     }

@@ -223,7 +223,7 @@ namespace UccWrapper.UccServiceReference {
         string GetMonitorFileUrl(string entryId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccMonitorListRequests/GetMonitorFile", ReplyAction="http://cyteren/ucclient/UccMonitorListRequests/GetMonitorFileResponse")]
-        System.IO.FileStream GetMonitorFile(string voicemailId);
+        System.IO.Stream GetMonitorFile(string voicemailId);
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

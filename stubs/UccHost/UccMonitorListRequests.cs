@@ -34,7 +34,7 @@ namespace UccHost {
             return DataFileUrl(GetRecording(entryId).File);
         }
 
-        public FileStream GetMonitorFile(string voicemailId) {
+        public Stream GetMonitorFile(string voicemailId) {
             return OpenDataFile(GetRecording(voicemailId).File);
         }
     }

@@ -49,7 +49,7 @@ namespace UccHost {
             return DataFileUrl(GetVoicemail(entryId).VoicemailId + ".wav");
         }
 
-        public FileStream GetVoicemailFile(string voicemailId) {
+        public Stream GetVoicemailFile(string voicemailId) {
             return OpenDataFile(GetVoicemail(voicemailId).VoicemailId + ".wav");
         }
 

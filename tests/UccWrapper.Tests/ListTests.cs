@@ -62,6 +62,9 @@ namespace UccWrapper.Tests {
                 Assert.Equal(2, events.Next<UccMessageWaitingIndicationInfoEvent>().NewMessages);
             }
             Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(new Uri(voicemail.GetVoicemailFileUrl("vm1")).LocalPath));
+            var file = new MemoryStream();
+            voicemail.GetVoicemailFile("vm1").CopyTo(file);
+            Assert.Equal(new byte[] { 1, 2, 3 }, file.ToArray());
             Assert.Throws<FaultException>(() => voicemail.GetVoicemailFile("nope"));
             Assert.Throws<FaultException>(() => voicemail.MoveVoicemailListEntries(new[] { "vm2", "nope" }, UccVoicemailFolder.VoicemailOld));
         }
@@ -76,6 +79,10 @@ namespace UccWrapper.Tests {
             var entry = recordings.GetMonitorList(Till, From, UccMonitorListEntryProperties.Monitortimestart, UccOrderDirection.Descending, 0, 1).Single();
             Assert.Equal("921", entry.Calledcallerid);
             Assert.EndsWith("/" + id + ".wav", recordings.GetMonitorFileUrl(entry.Id));
+            File.WriteAllBytes(Path.Combine(host.Folder, id + ".wav"), new byte[] { 4, 5 });
+            var file = new MemoryStream();
+            recordings.GetMonitorFile(entry.Id).CopyTo(file);
+            Assert.Equal(new byte[] { 4, 5 }, file.ToArray());
             recordings.DeleteMonitorListEntries(new[] { entry.Id });
             Assert.DoesNotContain(recordings.GetMonitorList(Till, From, UccMonitorListEntryProperties.Id, UccOrderDirection.Ascending, 0, 100), r => r.Id == entry.Id);
             Assert.Throws<FaultException>(() => recordings.DeleteMonitorListEntry(entry.Id));
