@@ -332,7 +332,7 @@ namespace UccWrapper.UccServiceReference {
         GroupId = 2,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        EWabled = 3,
+        Enabled = 3,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         DestinationType = 4,

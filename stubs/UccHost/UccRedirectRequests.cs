@@ -7,7 +7,7 @@ namespace UccHost {
         public UccRedirectSetting[] GetRedirectSettings(UccRedirectSettingType redirType, string groupId, UccRedirectSettingsProperties sortBy, bool sortAscending) {
             lock (sync) {
                 var settings = redirectSettings.Where(r => r.Type == redirType && (string.IsNullOrEmpty(groupId) || r.GroupId == groupId));
-                return Page(settings, sortBy == UccRedirectSettingsProperties.EWabled ? "Enabled" : sortBy.ToString(), sortAscending, 0, int.MaxValue);
+                return Page(settings, sortBy.ToString(), sortAscending, 0, int.MaxValue);
             }
         }
 

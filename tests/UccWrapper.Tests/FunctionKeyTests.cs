@@ -20,7 +20,7 @@ namespace UccWrapper.Tests {
             var all = redirect.GetRedirectSettings(UccRedirectSettingType.RedirectNoResponse, "", UccRedirectSettingsProperties.Timeout, false);
             Assert.Equal(new[] { 15, 10 }, all.Select(r => r.Timeout));
             Assert.Equal("211", redirect.GetRedirectSettings(UccRedirectSettingType.RedirectNoResponse, "sales", UccRedirectSettingsProperties.CalledNumber, true).Single().CalledNumber);
-            Assert.Equal("210", redirect.GetRedirectSettings(UccRedirectSettingType.RedirectNoResponse, "", UccRedirectSettingsProperties.EWabled, false)[0].CalledNumber);
+            Assert.Equal("210", redirect.GetRedirectSettings(UccRedirectSettingType.RedirectNoResponse, "", UccRedirectSettingsProperties.Enabled, false)[0].CalledNumber);
             Assert.DoesNotContain(all, r => r.Type != UccRedirectSettingType.RedirectNoResponse);
         }
 
