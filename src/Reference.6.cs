@@ -699,7 +699,7 @@ namespace UccWrapper.UccServiceReference {
         void ResolverReady(bool isReady);
         
         [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://cyteren/ucclient/UccContactResolver/OfficeCalendarStateChanged")]
-        void OfficeCalendarStateChanged(UccWrapper.UccServiceReference.UccOfficeCalendarState oldFfficeCalendarState, UccWrapper.UccServiceReference.UccOfficeCalendarState newOfficeCalendarState, string calendarSourceName);
+        void OfficeCalendarStateChanged(UccWrapper.UccServiceReference.UccOfficeCalendarState oldOfficeCalendarState, UccWrapper.UccServiceReference.UccOfficeCalendarState newOfficeCalendarState, string calendarSourceName);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccContactResolver/IsClientInterestedInCalendarState", ReplyAction="http://cyteren/ucclient/UccContactResolver/IsClientInterestedInCalendarStateResponse")]
         bool IsClientInterestedInCalendarState();

@@ -32,8 +32,8 @@ namespace UccWrapper.UccServiceReference {
             base.Channel.ResolverReady(isReady);
         }
         
-        public void OfficeCalendarStateChanged(UccOfficeCalendarState oldFfficeCalendarState, UccOfficeCalendarState newOfficeCalendarState, string calendarSourceName) {
-            base.Channel.OfficeCalendarStateChanged(oldFfficeCalendarState, newOfficeCalendarState, calendarSourceName);
+        public void OfficeCalendarStateChanged(UccOfficeCalendarState oldOfficeCalendarState, UccOfficeCalendarState newOfficeCalendarState, string calendarSourceName) {
+            base.Channel.OfficeCalendarStateChanged(oldOfficeCalendarState, newOfficeCalendarState, calendarSourceName);
         }
         
         public bool IsClientInterestedInCalendarState() {

@@ -41,7 +41,7 @@ namespace UccHost {
             SessionResolver().Ready = isReady;
         }
 
-        public void OfficeCalendarStateChanged(UccOfficeCalendarState oldFfficeCalendarState, UccOfficeCalendarState newOfficeCalendarState, string calendarSourceName) {
+        public void OfficeCalendarStateChanged(UccOfficeCalendarState oldOfficeCalendarState, UccOfficeCalendarState newOfficeCalendarState, string calendarSourceName) {
             OfficeCalendarState = newOfficeCalendarState;
         }
 
