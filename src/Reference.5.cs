@@ -578,23 +578,23 @@ namespace UccWrapper.UccServiceReference {
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class UccConcerenceCallRequestsClient : System.ServiceModel.ClientBase<UccConcerenceCallRequests>, UccConcerenceCallRequests {
-        public UccConcerenceCallRequestsClient() {
+    public class UccConferenceCallRequestsClient : System.ServiceModel.ClientBase<UccConferenceCallRequests>, UccConferenceCallRequests {
+        public UccConferenceCallRequestsClient() {
         }
 
-        public UccConcerenceCallRequestsClient(string endpointConfigurationName) : 
+        public UccConferenceCallRequestsClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
 
-        public UccConcerenceCallRequestsClient(string endpointConfigurationName, string remoteAddress) : 
+        public UccConferenceCallRequestsClient(string endpointConfigurationName, string remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
 
-        public UccConcerenceCallRequestsClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+        public UccConferenceCallRequestsClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
 
-        public UccConcerenceCallRequestsClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+        public UccConferenceCallRequestsClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
 

@@ -638,52 +638,52 @@ namespace UccWrapper.UccServiceReference {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://cyteren/ucclient", ConfigurationName="UccServiceReference.UccConcerenceCallRequests", SessionMode=System.ServiceModel.SessionMode.Required)]
-    public interface UccConcerenceCallRequests {
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://cyteren/ucclient", ConfigurationName="UccServiceReference.UccConferenceCallRequests", SessionMode=System.ServiceModel.SessionMode.Required)]
+    public interface UccConferenceCallRequests {
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConcerenceCallRequests/TransferToConference", ReplyAction="http://cyteren/ucclient/UccConcerenceCallRequests/TransferToConferenceResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConferenceCallRequests/TransferToConference", ReplyAction="http://cyteren/ucclient/UccConferenceCallRequests/TransferToConferenceResponse")]
         void TransferToConference(string uciRoomId, string uciCallId);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConcerenceCallRequests/JoinToConference", ReplyAction="http://cyteren/ucclient/UccConcerenceCallRequests/JoinToConferenceResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConferenceCallRequests/JoinToConference", ReplyAction="http://cyteren/ucclient/UccConferenceCallRequests/JoinToConferenceResponse")]
         void JoinToConference(string uciRoomId, string phoneId);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConcerenceCallRequests/MuteToConference", ReplyAction="http://cyteren/ucclient/UccConcerenceCallRequests/MuteToConferenceResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConferenceCallRequests/MuteToConference", ReplyAction="http://cyteren/ucclient/UccConferenceCallRequests/MuteToConferenceResponse")]
         void MuteToConference(string uciCallId, bool mute);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConcerenceCallRequests/ListenToConference", ReplyAction="http://cyteren/ucclient/UccConcerenceCallRequests/ListenToConferenceResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConferenceCallRequests/ListenToConference", ReplyAction="http://cyteren/ucclient/UccConferenceCallRequests/ListenToConferenceResponse")]
         void ListenToConference(string uciCallId, bool listen);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConcerenceCallRequests/WantToTalkToConference", ReplyAction="http://cyteren/ucclient/UccConcerenceCallRequests/WantToTalkToConferenceResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConferenceCallRequests/WantToTalkToConference", ReplyAction="http://cyteren/ucclient/UccConferenceCallRequests/WantToTalkToConferenceResponse")]
         void WantToTalkToConference(string uciCallId);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConcerenceCallRequests/CallNumberToConference", ReplyAction="http://cyteren/ucclient/UccConcerenceCallRequests/CallNumberToConferenceResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConferenceCallRequests/CallNumberToConference", ReplyAction="http://cyteren/ucclient/UccConferenceCallRequests/CallNumberToConferenceResponse")]
         void CallNumberToConference(string uciRoomId, string number);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConcerenceCallRequests/HangupConferenceCall", ReplyAction="http://cyteren/ucclient/UccConcerenceCallRequests/HangupConferenceCallResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConferenceCallRequests/HangupConferenceCall", ReplyAction="http://cyteren/ucclient/UccConferenceCallRequests/HangupConferenceCallResponse")]
         void HangupConferenceCall(string uciCallId);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConcerenceCallRequests/LeaveConference", ReplyAction="http://cyteren/ucclient/UccConcerenceCallRequests/LeaveConferenceResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConferenceCallRequests/LeaveConference", ReplyAction="http://cyteren/ucclient/UccConferenceCallRequests/LeaveConferenceResponse")]
         void LeaveConference(string uciRoomId);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConcerenceCallRequests/QuitConference", ReplyAction="http://cyteren/ucclient/UccConcerenceCallRequests/QuitConferenceResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConferenceCallRequests/QuitConference", ReplyAction="http://cyteren/ucclient/UccConferenceCallRequests/QuitConferenceResponse")]
         void QuitConference(string uciRoomId);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConcerenceCallRequests/GetAllConferences", ReplyAction="http://cyteren/ucclient/UccConcerenceCallRequests/GetAllConferencesResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConferenceCallRequests/GetAllConferences", ReplyAction="http://cyteren/ucclient/UccConferenceCallRequests/GetAllConferencesResponse")]
         string[] GetAllConferences();
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConcerenceCallRequests/GetAllConferenceCallsInRoom", ReplyAction="http://cyteren/ucclient/UccConcerenceCallRequests/GetAllConferenceCallsInRoomResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConferenceCallRequests/GetAllConferenceCallsInRoom", ReplyAction="http://cyteren/ucclient/UccConferenceCallRequests/GetAllConferenceCallsInRoomResponse")]
         UccConferenceCall[] GetAllConferenceCallsInRoom(string uciRoomId);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConcerenceCallRequests/AllHearInRoom", ReplyAction="http://cyteren/ucclient/UccConcerenceCallRequests/AllHearInRoomResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConferenceCallRequests/AllHearInRoom", ReplyAction="http://cyteren/ucclient/UccConferenceCallRequests/AllHearInRoomResponse")]
         void AllHearInRoom(string uciRoomId);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConcerenceCallRequests/AllCanSpeakInRoom", ReplyAction="http://cyteren/ucclient/UccConcerenceCallRequests/AllCanSpeakInRoomResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConferenceCallRequests/AllCanSpeakInRoom", ReplyAction="http://cyteren/ucclient/UccConferenceCallRequests/AllCanSpeakInRoomResponse")]
         void AllCanSpeakInRoom(string uciRoomId);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConcerenceCallRequests/OnlyOneCanSpeakInRoom", ReplyAction="http://cyteren/ucclient/UccConcerenceCallRequests/OnlyOneCanSpeakInRoomResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConferenceCallRequests/OnlyOneCanSpeakInRoom", ReplyAction="http://cyteren/ucclient/UccConferenceCallRequests/OnlyOneCanSpeakInRoomResponse")]
         void OnlyOneCanSpeakInRoom(string uciCallId);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConcerenceCallRequests/StartManagedConferenceById", ReplyAction="http://cyteren/ucclient/UccConcerenceCallRequests/StartManagedConferenceByIdResponse")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://cyteren/ucclient/UccConferenceCallRequests/StartManagedConferenceById", ReplyAction="http://cyteren/ucclient/UccConferenceCallRequests/StartManagedConferenceByIdResponse")]
         void StartManagedConferenceById(string uciRoomId, string phoneId);
     }
     

@@ -67,7 +67,7 @@ namespace UccWrapper.Tests {
 
         [Fact]
         public void OnlyOneCanSpeakInAConferenceRoom() {
-            var conference = Client((b, a) => new UccConcerenceCallRequestsClient(b, a));
+            var conference = Client((b, a) => new UccConferenceCallRequestsClient(b, a));
             conference.StartManagedConferenceById("r1", "desk");
             conference.CallNumberToConference("r1", "951");
             conference.CallNumberToConference("r1", "952");

@@ -7,7 +7,7 @@ using System.ServiceModel;
 using UccWrapper.UccServiceReference;
 
 namespace UccHost {
-    public partial class UccHostService : UccConcerenceCallRequests {
+    public partial class UccHostService : UccConferenceCallRequests {
         delegate void ConferenceCallChange(ref UccConferenceCall call);
 
         readonly Dictionary<string, List<UccConferenceCall>> conferences = new Dictionary<string, List<UccConferenceCall>>();
