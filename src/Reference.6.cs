@@ -474,7 +474,7 @@ namespace UccWrapper.UccServiceReference {
         
         /// <remarks/>
         [System.Runtime.Serialization.EnumMember()]
-        FaxWating = 0,
+        FaxWaiting = 0,
         
         /// <remarks/>
         [System.Runtime.Serialization.EnumMember()]
