@@ -200,12 +200,12 @@ namespace UccHost {
             return Place(destination, null, requestedCallId, UccCallState.CallStateConsult, uciCallId);
         }
 
-        public void TransferConsultationCall(string str) {
-            Transfer(str, GetCall(str).ReferenceCallForConsultation);
+        public void TransferConsultationCall(string uciCallId) {
+            Transfer(uciCallId, GetCall(uciCallId).ReferenceCallForConsultation);
         }
 
-        public void TransferToConferenceConsultationCall(string str) {
-            Conference(new[] { str, GetCall(str).ReferenceCallForConsultation }, null);
+        public void TransferToConferenceConsultationCall(string uciCallId) {
+            Conference(new[] { uciCallId, GetCall(uciCallId).ReferenceCallForConsultation }, null);
         }
     }
 }

@@ -34,8 +34,8 @@ namespace UccHost {
             return DataFileUrl(GetRecording(entryId).File);
         }
 
-        public Stream GetMonitorFile(string voicemailId) {
-            return OpenDataFile(GetRecording(voicemailId).File);
+        public Stream GetMonitorFile(string entryId) {
+            return OpenDataFile(GetRecording(entryId).File);
         }
     }
 }
